@@ -223,6 +223,58 @@ namespace Microsoft.Office.Interop.MSProject
         [DispId(6130)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         virtual public extern void ExportAsFixedFormat([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In, Optional, DefaultParameterValue(PjDocExportType.pjPDF)] PjDocExportType FileType, [In, Optional, DefaultParameterValue(true)] bool IncludeDocumentProperties, [In, Optional, DefaultParameterValue(true)] bool IncludeDocumentMarkup, [In, Optional, DefaultParameterValue(false)] bool ArchiveFormat, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FromDate, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ToDate, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FixedFormatExtClassPtr);
+
+        /// <summary>
+        /// The document's events. The runtime hands these calls to _EProjectDoc_EventProvider, which
+        /// the ComEventInterface attribute of _EProjectDoc_Event names.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_Open([In] _EProjectDoc_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_Open([In] _EProjectDoc_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_BeforeClose([In] _EProjectDoc_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_BeforeClose([In] _EProjectDoc_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_BeforeSave([In] _EProjectDoc_BeforeSaveEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_BeforeSave([In] _EProjectDoc_BeforeSaveEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_BeforePrint([In] _EProjectDoc_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_BeforePrint([In] _EProjectDoc_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_Calculate([In] _EProjectDoc_CalculateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_Calculate([In] _EProjectDoc_CalculateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_Change([In] _EProjectDoc_ChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_Change([In] _EProjectDoc_ChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_Activate([In] _EProjectDoc_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_Activate([In] _EProjectDoc_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void add_Deactivate([In] _EProjectDoc_DeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        virtual public extern void remove_Deactivate([In] _EProjectDoc_DeactivateEventHandler handler);
     }
 
     /// <summary>
