@@ -52,8 +52,9 @@ internal static class Program
         host.Raise<_EProjectApp>(sink => sink.ProjectBeforeTaskChange(new HostTask(), 0, "5d", ref cancelled));
         Console.WriteLine("host: after removing the handler, task change cancelled: " + cancelled);
 
-        ((IDisposable)app2).Dispose();
-        ((IDisposable)document).Dispose();
-        Console.WriteLine("host: still connected after Dispose: " + (host.IsConnected<_EProjectApp2>() || host.IsConnected<_EProjectDoc>()));
+        foreach (IDisposable provider in new object[] { app, app2, document })
+            provider.Dispose();
+        Console.WriteLine("host: still connected after Dispose: "
+            + (host.IsConnected<_EProjectApp>() || host.IsConnected<_EProjectApp2>() || host.IsConnected<_EProjectDoc>()));
     }
 }
