@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Interop.Tests
 {
-    public class EventJobTests
+    public class EventDeliveryTests
     {
         [Fact]
         public void EveryApplicationEventReachesItsHandler()
