@@ -47,34 +47,34 @@ namespace Microsoft.Office.Interop.MSProject
     [ComEventInterface(typeof(_EProjectApp), typeof(_EProjectApp_EventProvider))]
     public interface _EProjectApp_Event
     {
-        void add_NewProject(_EProjectApp_NewProjectEventHandler h);
-        void remove_NewProject(_EProjectApp_NewProjectEventHandler h);
-        void add_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler h);
-        void remove_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler h);
-        void add_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler h);
-        void remove_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler h);
-        void add_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler h);
-        void remove_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler h);
-        void add_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler h);
-        void remove_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler h);
-        void add_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler h);
-        void remove_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler h);
-        void add_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler h);
-        void remove_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler h);
-        void add_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler h);
-        void remove_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler h);
-        void add_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler h);
-        void remove_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler h);
-        void add_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler h);
-        void remove_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler h);
-        void add_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler h);
-        void remove_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler h);
-        void add_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler h);
-        void remove_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler h);
-        void add_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler h);
-        void remove_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler h);
-        void add_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler h);
-        void remove_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler h);
+        void add_NewProject(_EProjectApp_NewProjectEventHandler handler);
+        void remove_NewProject(_EProjectApp_NewProjectEventHandler handler);
+        void add_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler handler);
+        void remove_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler handler);
+        void add_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler handler);
+        void remove_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler handler);
+        void add_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler handler);
+        void remove_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler handler);
+        void add_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler handler);
+        void remove_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler handler);
+        void add_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler handler);
+        void remove_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler handler);
+        void add_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler handler);
+        void remove_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler handler);
+        void add_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler handler);
+        void remove_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler handler);
+        void add_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler handler);
+        void remove_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler handler);
+        void add_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler handler);
+        void remove_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler handler);
+        void add_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler handler);
+        void remove_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler handler);
+        void add_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler handler);
+        void remove_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler handler);
+        void add_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler handler);
+        void remove_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler handler);
+        void add_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler handler);
+        void remove_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler handler);
     }
 
     internal sealed partial class _EProjectApp_EventProvider

@@ -57,7 +57,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// delegate, advises it on the shared connection point, and lists it with its cookie.
         /// Adding the same handler twice gives two sinks and two callbacks per event.
         /// </summary>
-        public void add_NewProject(_EProjectApp2_NewProjectEventHandler eventSink)
+        public void add_NewProject(_EProjectApp2_NewProjectEventHandler handler)
         {
             // Every add and remove locks this same instance, so Init, Advise and the list update
             // happen as one step for concurrent subscribers. Outside code that locks on the
@@ -80,7 +80,7 @@ namespace Microsoft.Office.Interop.MSProject
                 // Unadvise accepts only this cookie, so it is stored on the sink it belongs to.
                 // Remove reads it back from there.
                 oSink.m_dwCookie = cookie;
-                oSink.m_NewProjectDelegate = eventSink;
+                oSink.m_NewProjectDelegate = handler;
                 // Remove searches this list and nothing else. A sink that was advised but not
                 // listed could never be unadvised.
                 m_aEventSinkHelpers.Add(oSink);
@@ -96,7 +96,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes the first sink whose NewProject delegate equals the argument and unadvises it.
         /// If that sink was the last one of any event, the connection point is released as well.
         /// </summary>
-        public void remove_NewProject(_EProjectApp2_NewProjectEventHandler eventSink)
+        public void remove_NewProject(_EProjectApp2_NewProjectEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -118,7 +118,7 @@ namespace Microsoft.Office.Interop.MSProject
                         // so the null check passes over sinks of other events. Delegate.Equals
                         // compares target and method, so a delegate newly created from the same
                         // instance method matches the stored one.
-                        if ((oSink.m_NewProjectDelegate != null) && (oSink.m_NewProjectDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_NewProjectDelegate != null) && (oSink.m_NewProjectDelegate.Equals(handler) == true))
                         {
                             // Only the first match goes. A handler added twice stays registered
                             // once more and needs a second remove.
@@ -156,7 +156,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// in that sink's ProjectBeforeTaskDelete field, so the sink does not forward other events
         /// to it.
         /// </summary>
-        public void add_ProjectBeforeTaskDelete(_EProjectApp2_ProjectBeforeTaskDeleteEventHandler eventSink)
+        public void add_ProjectBeforeTaskDelete(_EProjectApp2_ProjectBeforeTaskDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -167,7 +167,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskDeleteDelegate = eventSink;
+                oSink.m_ProjectBeforeTaskDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -181,7 +181,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// argument. The same method added for another event is stored in another field and is not
         /// touched.
         /// </summary>
-        public void remove_ProjectBeforeTaskDelete(_EProjectApp2_ProjectBeforeTaskDeleteEventHandler eventSink)
+        public void remove_ProjectBeforeTaskDelete(_EProjectApp2_ProjectBeforeTaskDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -192,7 +192,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskDeleteDelegate != null) && (oSink.m_ProjectBeforeTaskDeleteDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskDeleteDelegate != null) && (oSink.m_ProjectBeforeTaskDeleteDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -217,7 +217,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeResourceDelete handler: a new sink is advised, and its cookie is
         /// kept for the matching remove.
         /// </summary>
-        public void add_ProjectBeforeResourceDelete(_EProjectApp2_ProjectBeforeResourceDeleteEventHandler eventSink)
+        public void add_ProjectBeforeResourceDelete(_EProjectApp2_ProjectBeforeResourceDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -228,7 +228,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceDeleteDelegate = eventSink;
+                oSink.m_ProjectBeforeResourceDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -241,7 +241,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceDelete registration. Unknown handlers and calls made
         /// with nothing registered change nothing.
         /// </summary>
-        public void remove_ProjectBeforeResourceDelete(_EProjectApp2_ProjectBeforeResourceDeleteEventHandler eventSink)
+        public void remove_ProjectBeforeResourceDelete(_EProjectApp2_ProjectBeforeResourceDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -252,7 +252,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceDeleteDelegate != null) && (oSink.m_ProjectBeforeResourceDeleteDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceDeleteDelegate != null) && (oSink.m_ProjectBeforeResourceDeleteDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -277,7 +277,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeAssignmentDelete handler in a sink of its own. The connection point
         /// is found first if no handler is registered.
         /// </summary>
-        public void add_ProjectBeforeAssignmentDelete(_EProjectApp2_ProjectBeforeAssignmentDeleteEventHandler eventSink)
+        public void add_ProjectBeforeAssignmentDelete(_EProjectApp2_ProjectBeforeAssignmentDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -288,7 +288,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentDeleteDelegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -301,7 +301,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentDelete registration. When it was the only sink left,
         /// the shared connection point is released too.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentDelete(_EProjectApp2_ProjectBeforeAssignmentDeleteEventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentDelete(_EProjectApp2_ProjectBeforeAssignmentDeleteEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -312,7 +312,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentDeleteDelegate != null) && (oSink.m_ProjectBeforeAssignmentDeleteDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentDeleteDelegate != null) && (oSink.m_ProjectBeforeAssignmentDeleteDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -337,7 +337,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeTaskChange handler. Repeated adds of one delegate each create a
         /// sink, so the handler runs once per add.
         /// </summary>
-        public void add_ProjectBeforeTaskChange(_EProjectApp2_ProjectBeforeTaskChangeEventHandler eventSink)
+        public void add_ProjectBeforeTaskChange(_EProjectApp2_ProjectBeforeTaskChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -348,7 +348,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskChangeDelegate = eventSink;
+                oSink.m_ProjectBeforeTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -361,7 +361,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes the first ProjectBeforeTaskChange registration that equals the argument. The
         /// other copies of a handler added more than once stay advised.
         /// </summary>
-        public void remove_ProjectBeforeTaskChange(_EProjectApp2_ProjectBeforeTaskChangeEventHandler eventSink)
+        public void remove_ProjectBeforeTaskChange(_EProjectApp2_ProjectBeforeTaskChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -372,7 +372,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskChangeDelegate != null) && (oSink.m_ProjectBeforeTaskChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskChangeDelegate != null) && (oSink.m_ProjectBeforeTaskChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -397,7 +397,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeResourceChange handler through a new sink and cookie on the shared
         /// connection point.
         /// </summary>
-        public void add_ProjectBeforeResourceChange(_EProjectApp2_ProjectBeforeResourceChangeEventHandler eventSink)
+        public void add_ProjectBeforeResourceChange(_EProjectApp2_ProjectBeforeResourceChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -408,7 +408,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceChangeDelegate = eventSink;
+                oSink.m_ProjectBeforeResourceChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -421,7 +421,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceChange registration and unadvises its cookie. Sinks
         /// carrying other events keep their connections.
         /// </summary>
-        public void remove_ProjectBeforeResourceChange(_EProjectApp2_ProjectBeforeResourceChangeEventHandler eventSink)
+        public void remove_ProjectBeforeResourceChange(_EProjectApp2_ProjectBeforeResourceChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -432,7 +432,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceChangeDelegate != null) && (oSink.m_ProjectBeforeResourceChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceChangeDelegate != null) && (oSink.m_ProjectBeforeResourceChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -457,7 +457,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeAssignmentChange handler. If Advise fails, the exception reaches the
         /// caller and nothing is listed.
         /// </summary>
-        public void add_ProjectBeforeAssignmentChange(_EProjectApp2_ProjectBeforeAssignmentChangeEventHandler eventSink)
+        public void add_ProjectBeforeAssignmentChange(_EProjectApp2_ProjectBeforeAssignmentChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -468,7 +468,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentChangeDelegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -481,7 +481,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentChange registration. The last sink of any event takes
         /// the connection point down with it.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentChange(_EProjectApp2_ProjectBeforeAssignmentChangeEventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentChange(_EProjectApp2_ProjectBeforeAssignmentChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -492,7 +492,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentChangeDelegate != null) && (oSink.m_ProjectBeforeAssignmentChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentChangeDelegate != null) && (oSink.m_ProjectBeforeAssignmentChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -516,7 +516,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeTaskNew handler as a separately advised sink.
         /// </summary>
-        public void add_ProjectBeforeTaskNew(_EProjectApp2_ProjectBeforeTaskNewEventHandler eventSink)
+        public void add_ProjectBeforeTaskNew(_EProjectApp2_ProjectBeforeTaskNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -527,7 +527,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskNewDelegate = eventSink;
+                oSink.m_ProjectBeforeTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -540,7 +540,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes the first ProjectBeforeTaskNew registration equal to the argument. Nothing
         /// happens when none matches.
         /// </summary>
-        public void remove_ProjectBeforeTaskNew(_EProjectApp2_ProjectBeforeTaskNewEventHandler eventSink)
+        public void remove_ProjectBeforeTaskNew(_EProjectApp2_ProjectBeforeTaskNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -551,7 +551,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskNewDelegate != null) && (oSink.m_ProjectBeforeTaskNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskNewDelegate != null) && (oSink.m_ProjectBeforeTaskNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -576,7 +576,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeResourceNew handler. Its sink is listed only after Advise has
         /// returned a cookie.
         /// </summary>
-        public void add_ProjectBeforeResourceNew(_EProjectApp2_ProjectBeforeResourceNewEventHandler eventSink)
+        public void add_ProjectBeforeResourceNew(_EProjectApp2_ProjectBeforeResourceNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -587,7 +587,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceNewDelegate = eventSink;
+                oSink.m_ProjectBeforeResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -600,7 +600,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceNew registration, found by delegate equality rather
         /// than by reference.
         /// </summary>
-        public void remove_ProjectBeforeResourceNew(_EProjectApp2_ProjectBeforeResourceNewEventHandler eventSink)
+        public void remove_ProjectBeforeResourceNew(_EProjectApp2_ProjectBeforeResourceNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -611,7 +611,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceNewDelegate != null) && (oSink.m_ProjectBeforeResourceNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceNewDelegate != null) && (oSink.m_ProjectBeforeResourceNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -635,7 +635,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeAssignmentNew handler in its own sink under the shared lock.
         /// </summary>
-        public void add_ProjectBeforeAssignmentNew(_EProjectApp2_ProjectBeforeAssignmentNewEventHandler eventSink)
+        public void add_ProjectBeforeAssignmentNew(_EProjectApp2_ProjectBeforeAssignmentNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -646,7 +646,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentNewDelegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -659,7 +659,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentNew registration. An empty list afterwards releases
         /// the connection point and resets both fields.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentNew(_EProjectApp2_ProjectBeforeAssignmentNewEventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentNew(_EProjectApp2_ProjectBeforeAssignmentNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -670,7 +670,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentNewDelegate != null) && (oSink.m_ProjectBeforeAssignmentNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentNewDelegate != null) && (oSink.m_ProjectBeforeAssignmentNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -695,7 +695,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeClose handler. This is a different delegate field from
         /// ProjectBeforeClose2, so each of the two events needs its own add and remove.
         /// </summary>
-        public void add_ProjectBeforeClose(_EProjectApp2_ProjectBeforeCloseEventHandler eventSink)
+        public void add_ProjectBeforeClose(_EProjectApp2_ProjectBeforeCloseEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -706,7 +706,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeCloseDelegate = eventSink;
+                oSink.m_ProjectBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -719,7 +719,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeClose registration. Handlers added through
         /// add_ProjectBeforeClose2 are not found here.
         /// </summary>
-        public void remove_ProjectBeforeClose(_EProjectApp2_ProjectBeforeCloseEventHandler eventSink)
+        public void remove_ProjectBeforeClose(_EProjectApp2_ProjectBeforeCloseEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -730,7 +730,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeCloseDelegate != null) && (oSink.m_ProjectBeforeCloseDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeCloseDelegate != null) && (oSink.m_ProjectBeforeCloseDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -755,7 +755,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforePrint handler. It is kept apart from ProjectBeforePrint2
         /// registrations.
         /// </summary>
-        public void add_ProjectBeforePrint(_EProjectApp2_ProjectBeforePrintEventHandler eventSink)
+        public void add_ProjectBeforePrint(_EProjectApp2_ProjectBeforePrintEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -766,7 +766,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforePrintDelegate = eventSink;
+                oSink.m_ProjectBeforePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -779,7 +779,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforePrint registration. ProjectBeforePrint2 sinks are passed over,
         /// because their ProjectBeforePrint field is null.
         /// </summary>
-        public void remove_ProjectBeforePrint(_EProjectApp2_ProjectBeforePrintEventHandler eventSink)
+        public void remove_ProjectBeforePrint(_EProjectApp2_ProjectBeforePrintEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -790,7 +790,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePrintDelegate != null) && (oSink.m_ProjectBeforePrintDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforePrintDelegate != null) && (oSink.m_ProjectBeforePrintDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -815,7 +815,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeSave handler. It is kept apart from ProjectBeforeSave2
         /// registrations.
         /// </summary>
-        public void add_ProjectBeforeSave(_EProjectApp2_ProjectBeforeSaveEventHandler eventSink)
+        public void add_ProjectBeforeSave(_EProjectApp2_ProjectBeforeSaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -826,7 +826,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeSaveDelegate = eventSink;
+                oSink.m_ProjectBeforeSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -839,7 +839,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeSave registration. ProjectBeforeSave2 handlers need
         /// remove_ProjectBeforeSave2.
         /// </summary>
-        public void remove_ProjectBeforeSave(_EProjectApp2_ProjectBeforeSaveEventHandler eventSink)
+        public void remove_ProjectBeforeSave(_EProjectApp2_ProjectBeforeSaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -850,7 +850,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSaveDelegate != null) && (oSink.m_ProjectBeforeSaveDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeSaveDelegate != null) && (oSink.m_ProjectBeforeSaveDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -874,7 +874,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectCalculate handler through a new advised sink.
         /// </summary>
-        public void add_ProjectCalculate(_EProjectApp2_ProjectCalculateEventHandler eventSink)
+        public void add_ProjectCalculate(_EProjectApp2_ProjectCalculateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -885,7 +885,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectCalculateDelegate = eventSink;
+                oSink.m_ProjectCalculateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -898,7 +898,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes the first ProjectCalculate registration equal to the argument and ends its
         /// connection.
         /// </summary>
-        public void remove_ProjectCalculate(_EProjectApp2_ProjectCalculateEventHandler eventSink)
+        public void remove_ProjectCalculate(_EProjectApp2_ProjectCalculateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -909,7 +909,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectCalculateDelegate != null) && (oSink.m_ProjectCalculateDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectCalculateDelegate != null) && (oSink.m_ProjectCalculateDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -933,7 +933,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowGoalAreaChange handler in its own sink.
         /// </summary>
-        public void add_WindowGoalAreaChange(_EProjectApp2_WindowGoalAreaChangeEventHandler eventSink)
+        public void add_WindowGoalAreaChange(_EProjectApp2_WindowGoalAreaChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -944,7 +944,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowGoalAreaChangeDelegate = eventSink;
+                oSink.m_WindowGoalAreaChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -957,7 +957,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowGoalAreaChange registration. Nothing happens when no handler is
         /// registered.
         /// </summary>
-        public void remove_WindowGoalAreaChange(_EProjectApp2_WindowGoalAreaChangeEventHandler eventSink)
+        public void remove_WindowGoalAreaChange(_EProjectApp2_WindowGoalAreaChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -968,7 +968,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowGoalAreaChangeDelegate != null) && (oSink.m_WindowGoalAreaChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowGoalAreaChangeDelegate != null) && (oSink.m_WindowGoalAreaChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -993,7 +993,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a WindowSelectionChange handler. Each add opens one more connection on the shared
         /// point.
         /// </summary>
-        public void add_WindowSelectionChange(_EProjectApp2_WindowSelectionChangeEventHandler eventSink)
+        public void add_WindowSelectionChange(_EProjectApp2_WindowSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1004,7 +1004,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowSelectionChangeDelegate = eventSink;
+                oSink.m_WindowSelectionChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1016,7 +1016,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one WindowSelectionChange registration and closes only that sink's connection.
         /// </summary>
-        public void remove_WindowSelectionChange(_EProjectApp2_WindowSelectionChangeEventHandler eventSink)
+        public void remove_WindowSelectionChange(_EProjectApp2_WindowSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1027,7 +1027,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSelectionChangeDelegate != null) && (oSink.m_WindowSelectionChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowSelectionChangeDelegate != null) && (oSink.m_WindowSelectionChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1052,7 +1052,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a WindowBeforeViewChange handler. It is separate from WindowViewChange, which has
         /// its own field and methods.
         /// </summary>
-        public void add_WindowBeforeViewChange(_EProjectApp2_WindowBeforeViewChangeEventHandler eventSink)
+        public void add_WindowBeforeViewChange(_EProjectApp2_WindowBeforeViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1063,7 +1063,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowBeforeViewChangeDelegate = eventSink;
+                oSink.m_WindowBeforeViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1075,7 +1075,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one WindowBeforeViewChange registration. WindowViewChange sinks are not matched.
         /// </summary>
-        public void remove_WindowBeforeViewChange(_EProjectApp2_WindowBeforeViewChangeEventHandler eventSink)
+        public void remove_WindowBeforeViewChange(_EProjectApp2_WindowBeforeViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1086,7 +1086,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowBeforeViewChangeDelegate != null) && (oSink.m_WindowBeforeViewChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowBeforeViewChangeDelegate != null) && (oSink.m_WindowBeforeViewChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1110,7 +1110,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowViewChange handler through a new sink and cookie.
         /// </summary>
-        public void add_WindowViewChange(_EProjectApp2_WindowViewChangeEventHandler eventSink)
+        public void add_WindowViewChange(_EProjectApp2_WindowViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1121,7 +1121,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowViewChangeDelegate = eventSink;
+                oSink.m_WindowViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1134,7 +1134,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowViewChange registration. WindowBeforeViewChange handlers stay in
         /// place.
         /// </summary>
-        public void remove_WindowViewChange(_EProjectApp2_WindowViewChangeEventHandler eventSink)
+        public void remove_WindowViewChange(_EProjectApp2_WindowViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1145,7 +1145,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowViewChangeDelegate != null) && (oSink.m_WindowViewChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowViewChangeDelegate != null) && (oSink.m_WindowViewChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1169,7 +1169,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowActivate handler. WindowDeactivate needs its own registration.
         /// </summary>
-        public void add_WindowActivate(_EProjectApp2_WindowActivateEventHandler eventSink)
+        public void add_WindowActivate(_EProjectApp2_WindowActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1180,7 +1180,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowActivateDelegate = eventSink;
+                oSink.m_WindowActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1193,7 +1193,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowActivate registration. It does not affect WindowDeactivate handlers,
         /// even when the same delegate was added to both.
         /// </summary>
-        public void remove_WindowActivate(_EProjectApp2_WindowActivateEventHandler eventSink)
+        public void remove_WindowActivate(_EProjectApp2_WindowActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1204,7 +1204,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowActivateDelegate != null) && (oSink.m_WindowActivateDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowActivateDelegate != null) && (oSink.m_WindowActivateDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1228,7 +1228,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowDeactivate handler as a separately advised sink.
         /// </summary>
-        public void add_WindowDeactivate(_EProjectApp2_WindowDeactivateEventHandler eventSink)
+        public void add_WindowDeactivate(_EProjectApp2_WindowDeactivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1239,7 +1239,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowDeactivateDelegate = eventSink;
+                oSink.m_WindowDeactivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1252,7 +1252,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowDeactivate registration. The last remaining sink also releases the
         /// connection point.
         /// </summary>
-        public void remove_WindowDeactivate(_EProjectApp2_WindowDeactivateEventHandler eventSink)
+        public void remove_WindowDeactivate(_EProjectApp2_WindowDeactivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1263,7 +1263,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowDeactivateDelegate != null) && (oSink.m_WindowDeactivateDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowDeactivateDelegate != null) && (oSink.m_WindowDeactivateDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1287,7 +1287,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowSidepaneDisplayChange handler in its own sink.
         /// </summary>
-        public void add_WindowSidepaneDisplayChange(_EProjectApp2_WindowSidepaneDisplayChangeEventHandler eventSink)
+        public void add_WindowSidepaneDisplayChange(_EProjectApp2_WindowSidepaneDisplayChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1298,7 +1298,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowSidepaneDisplayChangeDelegate = eventSink;
+                oSink.m_WindowSidepaneDisplayChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1311,7 +1311,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowSidepaneDisplayChange registration, the first whose delegate equals
         /// the argument.
         /// </summary>
-        public void remove_WindowSidepaneDisplayChange(_EProjectApp2_WindowSidepaneDisplayChangeEventHandler eventSink)
+        public void remove_WindowSidepaneDisplayChange(_EProjectApp2_WindowSidepaneDisplayChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1322,7 +1322,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSidepaneDisplayChangeDelegate != null) && (oSink.m_WindowSidepaneDisplayChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowSidepaneDisplayChangeDelegate != null) && (oSink.m_WindowSidepaneDisplayChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1346,7 +1346,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a WindowSidepaneTaskChange handler through a new advised sink.
         /// </summary>
-        public void add_WindowSidepaneTaskChange(_EProjectApp2_WindowSidepaneTaskChangeEventHandler eventSink)
+        public void add_WindowSidepaneTaskChange(_EProjectApp2_WindowSidepaneTaskChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1357,7 +1357,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WindowSidepaneTaskChangeDelegate = eventSink;
+                oSink.m_WindowSidepaneTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1370,7 +1370,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one WindowSidepaneTaskChange registration. Any other copies of the same handler
         /// remain.
         /// </summary>
-        public void remove_WindowSidepaneTaskChange(_EProjectApp2_WindowSidepaneTaskChangeEventHandler eventSink)
+        public void remove_WindowSidepaneTaskChange(_EProjectApp2_WindowSidepaneTaskChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1381,7 +1381,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSidepaneTaskChangeDelegate != null) && (oSink.m_WindowSidepaneTaskChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WindowSidepaneTaskChangeDelegate != null) && (oSink.m_WindowSidepaneTaskChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1406,7 +1406,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a WorkpaneDisplayChange handler. The connection point is set up first if this is
         /// the first handler.
         /// </summary>
-        public void add_WorkpaneDisplayChange(_EProjectApp2_WorkpaneDisplayChangeEventHandler eventSink)
+        public void add_WorkpaneDisplayChange(_EProjectApp2_WorkpaneDisplayChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1417,7 +1417,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_WorkpaneDisplayChangeDelegate = eventSink;
+                oSink.m_WorkpaneDisplayChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1429,7 +1429,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one WorkpaneDisplayChange registration and unadvises its cookie.
         /// </summary>
-        public void remove_WorkpaneDisplayChange(_EProjectApp2_WorkpaneDisplayChangeEventHandler eventSink)
+        public void remove_WorkpaneDisplayChange(_EProjectApp2_WorkpaneDisplayChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1440,7 +1440,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WorkpaneDisplayChangeDelegate != null) && (oSink.m_WorkpaneDisplayChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_WorkpaneDisplayChangeDelegate != null) && (oSink.m_WorkpaneDisplayChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1465,7 +1465,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a LoadWebPage handler. This is a different event from LoadWebPane, which has its
         /// own field and methods.
         /// </summary>
-        public void add_LoadWebPage(_EProjectApp2_LoadWebPageEventHandler eventSink)
+        public void add_LoadWebPage(_EProjectApp2_LoadWebPageEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1476,7 +1476,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_LoadWebPageDelegate = eventSink;
+                oSink.m_LoadWebPageDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1488,7 +1488,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one LoadWebPage registration. LoadWebPane sinks are not matched.
         /// </summary>
-        public void remove_LoadWebPage(_EProjectApp2_LoadWebPageEventHandler eventSink)
+        public void remove_LoadWebPage(_EProjectApp2_LoadWebPageEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1499,7 +1499,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_LoadWebPageDelegate != null) && (oSink.m_LoadWebPageDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_LoadWebPageDelegate != null) && (oSink.m_LoadWebPageDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1524,7 +1524,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectAfterSave handler. It is separate from the ProjectBeforeSave and
         /// ProjectBeforeSave2 registrations.
         /// </summary>
-        public void add_ProjectAfterSave(_EProjectApp2_ProjectAfterSaveEventHandler eventSink)
+        public void add_ProjectAfterSave(_EProjectApp2_ProjectAfterSaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1535,7 +1535,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectAfterSaveDelegate = eventSink;
+                oSink.m_ProjectAfterSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1547,7 +1547,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one ProjectAfterSave registration. Before-save handlers are left alone.
         /// </summary>
-        public void remove_ProjectAfterSave(_EProjectApp2_ProjectAfterSaveEventHandler eventSink)
+        public void remove_ProjectAfterSave(_EProjectApp2_ProjectAfterSaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1558,7 +1558,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectAfterSaveDelegate != null) && (oSink.m_ProjectAfterSaveDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectAfterSaveDelegate != null) && (oSink.m_ProjectAfterSaveDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1583,7 +1583,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectTaskNew handler. ProjectBeforeTaskNew and ProjectBeforeTaskNew2 are
         /// registered apart from it.
         /// </summary>
-        public void add_ProjectTaskNew(_EProjectApp2_ProjectTaskNewEventHandler eventSink)
+        public void add_ProjectTaskNew(_EProjectApp2_ProjectTaskNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1594,7 +1594,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectTaskNewDelegate = eventSink;
+                oSink.m_ProjectTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1607,7 +1607,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectTaskNew registration. It does not match handlers added for the
         /// before-task-new events.
         /// </summary>
-        public void remove_ProjectTaskNew(_EProjectApp2_ProjectTaskNewEventHandler eventSink)
+        public void remove_ProjectTaskNew(_EProjectApp2_ProjectTaskNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1618,7 +1618,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectTaskNewDelegate != null) && (oSink.m_ProjectTaskNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectTaskNewDelegate != null) && (oSink.m_ProjectTaskNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1642,7 +1642,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectResourceNew handler through its own sink.
         /// </summary>
-        public void add_ProjectResourceNew(_EProjectApp2_ProjectResourceNewEventHandler eventSink)
+        public void add_ProjectResourceNew(_EProjectApp2_ProjectResourceNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1653,7 +1653,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectResourceNewDelegate = eventSink;
+                oSink.m_ProjectResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1666,7 +1666,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectResourceNew registration. Nothing happens when the handler is
         /// unknown.
         /// </summary>
-        public void remove_ProjectResourceNew(_EProjectApp2_ProjectResourceNewEventHandler eventSink)
+        public void remove_ProjectResourceNew(_EProjectApp2_ProjectResourceNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1677,7 +1677,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectResourceNewDelegate != null) && (oSink.m_ProjectResourceNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectResourceNewDelegate != null) && (oSink.m_ProjectResourceNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1701,7 +1701,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectAssignmentNew handler through its own sink.
         /// </summary>
-        public void add_ProjectAssignmentNew(_EProjectApp2_ProjectAssignmentNewEventHandler eventSink)
+        public void add_ProjectAssignmentNew(_EProjectApp2_ProjectAssignmentNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1712,7 +1712,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectAssignmentNewDelegate = eventSink;
+                oSink.m_ProjectAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1725,7 +1725,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectAssignmentNew registration. The connection point is released if this
         /// was the last sink.
         /// </summary>
-        public void remove_ProjectAssignmentNew(_EProjectApp2_ProjectAssignmentNewEventHandler eventSink)
+        public void remove_ProjectAssignmentNew(_EProjectApp2_ProjectAssignmentNewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1736,7 +1736,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectAssignmentNewDelegate != null) && (oSink.m_ProjectAssignmentNewDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectAssignmentNewDelegate != null) && (oSink.m_ProjectAssignmentNewDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1760,7 +1760,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeSaveBaseline handler in a new advised sink.
         /// </summary>
-        public void add_ProjectBeforeSaveBaseline(_EProjectApp2_ProjectBeforeSaveBaselineEventHandler eventSink)
+        public void add_ProjectBeforeSaveBaseline(_EProjectApp2_ProjectBeforeSaveBaselineEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1771,7 +1771,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeSaveBaselineDelegate = eventSink;
+                oSink.m_ProjectBeforeSaveBaselineDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1783,7 +1783,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one ProjectBeforeSaveBaseline registration and closes only that connection.
         /// </summary>
-        public void remove_ProjectBeforeSaveBaseline(_EProjectApp2_ProjectBeforeSaveBaselineEventHandler eventSink)
+        public void remove_ProjectBeforeSaveBaseline(_EProjectApp2_ProjectBeforeSaveBaselineEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1794,7 +1794,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSaveBaselineDelegate != null) && (oSink.m_ProjectBeforeSaveBaselineDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeSaveBaselineDelegate != null) && (oSink.m_ProjectBeforeSaveBaselineDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1818,7 +1818,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeClearBaseline handler in a new advised sink.
         /// </summary>
-        public void add_ProjectBeforeClearBaseline(_EProjectApp2_ProjectBeforeClearBaselineEventHandler eventSink)
+        public void add_ProjectBeforeClearBaseline(_EProjectApp2_ProjectBeforeClearBaselineEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1829,7 +1829,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeClearBaselineDelegate = eventSink;
+                oSink.m_ProjectBeforeClearBaselineDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1841,7 +1841,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one ProjectBeforeClearBaseline registration, found by delegate equality.
         /// </summary>
-        public void remove_ProjectBeforeClearBaseline(_EProjectApp2_ProjectBeforeClearBaselineEventHandler eventSink)
+        public void remove_ProjectBeforeClearBaseline(_EProjectApp2_ProjectBeforeClearBaselineEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1852,7 +1852,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeClearBaselineDelegate != null) && (oSink.m_ProjectBeforeClearBaselineDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeClearBaselineDelegate != null) && (oSink.m_ProjectBeforeClearBaselineDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1877,7 +1877,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeClose2 handler. Its field is separate from ProjectBeforeClose, so
         /// registering one does not register the other.
         /// </summary>
-        public void add_ProjectBeforeClose2(_EProjectApp2_ProjectBeforeClose2EventHandler eventSink)
+        public void add_ProjectBeforeClose2(_EProjectApp2_ProjectBeforeClose2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1888,7 +1888,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeClose2Delegate = eventSink;
+                oSink.m_ProjectBeforeClose2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1901,7 +1901,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeClose2 registration. Handlers added with add_ProjectBeforeClose
         /// stay advised.
         /// </summary>
-        public void remove_ProjectBeforeClose2(_EProjectApp2_ProjectBeforeClose2EventHandler eventSink)
+        public void remove_ProjectBeforeClose2(_EProjectApp2_ProjectBeforeClose2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1912,7 +1912,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeClose2Delegate != null) && (oSink.m_ProjectBeforeClose2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeClose2Delegate != null) && (oSink.m_ProjectBeforeClose2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1936,7 +1936,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforePrint2 handler, kept apart from ProjectBeforePrint.
         /// </summary>
-        public void add_ProjectBeforePrint2(_EProjectApp2_ProjectBeforePrint2EventHandler eventSink)
+        public void add_ProjectBeforePrint2(_EProjectApp2_ProjectBeforePrint2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1947,7 +1947,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforePrint2Delegate = eventSink;
+                oSink.m_ProjectBeforePrint2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1960,7 +1960,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforePrint2 registration. It leaves ProjectBeforePrint handlers in
         /// place.
         /// </summary>
-        public void remove_ProjectBeforePrint2(_EProjectApp2_ProjectBeforePrint2EventHandler eventSink)
+        public void remove_ProjectBeforePrint2(_EProjectApp2_ProjectBeforePrint2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1971,7 +1971,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePrint2Delegate != null) && (oSink.m_ProjectBeforePrint2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforePrint2Delegate != null) && (oSink.m_ProjectBeforePrint2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1995,7 +1995,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeSave2 handler, kept apart from ProjectBeforeSave.
         /// </summary>
-        public void add_ProjectBeforeSave2(_EProjectApp2_ProjectBeforeSave2EventHandler eventSink)
+        public void add_ProjectBeforeSave2(_EProjectApp2_ProjectBeforeSave2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2006,7 +2006,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeSave2Delegate = eventSink;
+                oSink.m_ProjectBeforeSave2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2019,7 +2019,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeSave2 registration. It leaves ProjectBeforeSave handlers in
         /// place.
         /// </summary>
-        public void remove_ProjectBeforeSave2(_EProjectApp2_ProjectBeforeSave2EventHandler eventSink)
+        public void remove_ProjectBeforeSave2(_EProjectApp2_ProjectBeforeSave2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2030,7 +2030,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSave2Delegate != null) && (oSink.m_ProjectBeforeSave2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeSave2Delegate != null) && (oSink.m_ProjectBeforeSave2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2055,7 +2055,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ProjectBeforeTaskDelete2 handler. It needs its own remove, separate from
         /// ProjectBeforeTaskDelete.
         /// </summary>
-        public void add_ProjectBeforeTaskDelete2(_EProjectApp2_ProjectBeforeTaskDelete2EventHandler eventSink)
+        public void add_ProjectBeforeTaskDelete2(_EProjectApp2_ProjectBeforeTaskDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2066,7 +2066,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskDelete2Delegate = eventSink;
+                oSink.m_ProjectBeforeTaskDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2079,7 +2079,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeTaskDelete2 registration. ProjectBeforeTaskDelete sinks are not
         /// matched.
         /// </summary>
-        public void remove_ProjectBeforeTaskDelete2(_EProjectApp2_ProjectBeforeTaskDelete2EventHandler eventSink)
+        public void remove_ProjectBeforeTaskDelete2(_EProjectApp2_ProjectBeforeTaskDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2090,7 +2090,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskDelete2Delegate != null) && (oSink.m_ProjectBeforeTaskDelete2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskDelete2Delegate != null) && (oSink.m_ProjectBeforeTaskDelete2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2114,7 +2114,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeResourceDelete2 handler in its own sink.
         /// </summary>
-        public void add_ProjectBeforeResourceDelete2(_EProjectApp2_ProjectBeforeResourceDelete2EventHandler eventSink)
+        public void add_ProjectBeforeResourceDelete2(_EProjectApp2_ProjectBeforeResourceDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2125,7 +2125,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceDelete2Delegate = eventSink;
+                oSink.m_ProjectBeforeResourceDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2138,7 +2138,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceDelete2 registration. ProjectBeforeResourceDelete
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeResourceDelete2(_EProjectApp2_ProjectBeforeResourceDelete2EventHandler eventSink)
+        public void remove_ProjectBeforeResourceDelete2(_EProjectApp2_ProjectBeforeResourceDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2149,7 +2149,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceDelete2Delegate != null) && (oSink.m_ProjectBeforeResourceDelete2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceDelete2Delegate != null) && (oSink.m_ProjectBeforeResourceDelete2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2173,7 +2173,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeAssignmentDelete2 handler in its own sink.
         /// </summary>
-        public void add_ProjectBeforeAssignmentDelete2(_EProjectApp2_ProjectBeforeAssignmentDelete2EventHandler eventSink)
+        public void add_ProjectBeforeAssignmentDelete2(_EProjectApp2_ProjectBeforeAssignmentDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2184,7 +2184,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentDelete2Delegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2197,7 +2197,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentDelete2 registration. ProjectBeforeAssignmentDelete
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentDelete2(_EProjectApp2_ProjectBeforeAssignmentDelete2EventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentDelete2(_EProjectApp2_ProjectBeforeAssignmentDelete2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2208,7 +2208,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentDelete2Delegate != null) && (oSink.m_ProjectBeforeAssignmentDelete2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentDelete2Delegate != null) && (oSink.m_ProjectBeforeAssignmentDelete2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2232,7 +2232,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeTaskChange2 handler through a new advised sink.
         /// </summary>
-        public void add_ProjectBeforeTaskChange2(_EProjectApp2_ProjectBeforeTaskChange2EventHandler eventSink)
+        public void add_ProjectBeforeTaskChange2(_EProjectApp2_ProjectBeforeTaskChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2243,7 +2243,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskChange2Delegate = eventSink;
+                oSink.m_ProjectBeforeTaskChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2256,7 +2256,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeTaskChange2 registration. ProjectBeforeTaskChange handlers
         /// stay.
         /// </summary>
-        public void remove_ProjectBeforeTaskChange2(_EProjectApp2_ProjectBeforeTaskChange2EventHandler eventSink)
+        public void remove_ProjectBeforeTaskChange2(_EProjectApp2_ProjectBeforeTaskChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2267,7 +2267,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskChange2Delegate != null) && (oSink.m_ProjectBeforeTaskChange2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskChange2Delegate != null) && (oSink.m_ProjectBeforeTaskChange2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2291,7 +2291,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeResourceChange2 handler through a new advised sink.
         /// </summary>
-        public void add_ProjectBeforeResourceChange2(_EProjectApp2_ProjectBeforeResourceChange2EventHandler eventSink)
+        public void add_ProjectBeforeResourceChange2(_EProjectApp2_ProjectBeforeResourceChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2302,7 +2302,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceChange2Delegate = eventSink;
+                oSink.m_ProjectBeforeResourceChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2315,7 +2315,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceChange2 registration. ProjectBeforeResourceChange
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeResourceChange2(_EProjectApp2_ProjectBeforeResourceChange2EventHandler eventSink)
+        public void remove_ProjectBeforeResourceChange2(_EProjectApp2_ProjectBeforeResourceChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2326,7 +2326,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceChange2Delegate != null) && (oSink.m_ProjectBeforeResourceChange2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceChange2Delegate != null) && (oSink.m_ProjectBeforeResourceChange2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2350,7 +2350,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeAssignmentChange2 handler through a new advised sink.
         /// </summary>
-        public void add_ProjectBeforeAssignmentChange2(_EProjectApp2_ProjectBeforeAssignmentChange2EventHandler eventSink)
+        public void add_ProjectBeforeAssignmentChange2(_EProjectApp2_ProjectBeforeAssignmentChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2361,7 +2361,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentChange2Delegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2374,7 +2374,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentChange2 registration. ProjectBeforeAssignmentChange
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentChange2(_EProjectApp2_ProjectBeforeAssignmentChange2EventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentChange2(_EProjectApp2_ProjectBeforeAssignmentChange2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2385,7 +2385,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentChange2Delegate != null) && (oSink.m_ProjectBeforeAssignmentChange2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentChange2Delegate != null) && (oSink.m_ProjectBeforeAssignmentChange2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2409,7 +2409,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeTaskNew2 handler in its own sink.
         /// </summary>
-        public void add_ProjectBeforeTaskNew2(_EProjectApp2_ProjectBeforeTaskNew2EventHandler eventSink)
+        public void add_ProjectBeforeTaskNew2(_EProjectApp2_ProjectBeforeTaskNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2420,7 +2420,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeTaskNew2Delegate = eventSink;
+                oSink.m_ProjectBeforeTaskNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2433,7 +2433,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeTaskNew2 registration. ProjectBeforeTaskNew and ProjectTaskNew
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeTaskNew2(_EProjectApp2_ProjectBeforeTaskNew2EventHandler eventSink)
+        public void remove_ProjectBeforeTaskNew2(_EProjectApp2_ProjectBeforeTaskNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2444,7 +2444,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskNew2Delegate != null) && (oSink.m_ProjectBeforeTaskNew2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeTaskNew2Delegate != null) && (oSink.m_ProjectBeforeTaskNew2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2468,7 +2468,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeResourceNew2 handler in its own sink.
         /// </summary>
-        public void add_ProjectBeforeResourceNew2(_EProjectApp2_ProjectBeforeResourceNew2EventHandler eventSink)
+        public void add_ProjectBeforeResourceNew2(_EProjectApp2_ProjectBeforeResourceNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2479,7 +2479,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeResourceNew2Delegate = eventSink;
+                oSink.m_ProjectBeforeResourceNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2492,7 +2492,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeResourceNew2 registration. ProjectBeforeResourceNew handlers
         /// stay.
         /// </summary>
-        public void remove_ProjectBeforeResourceNew2(_EProjectApp2_ProjectBeforeResourceNew2EventHandler eventSink)
+        public void remove_ProjectBeforeResourceNew2(_EProjectApp2_ProjectBeforeResourceNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2503,7 +2503,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceNew2Delegate != null) && (oSink.m_ProjectBeforeResourceNew2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeResourceNew2Delegate != null) && (oSink.m_ProjectBeforeResourceNew2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2527,7 +2527,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforeAssignmentNew2 handler in its own sink.
         /// </summary>
-        public void add_ProjectBeforeAssignmentNew2(_EProjectApp2_ProjectBeforeAssignmentNew2EventHandler eventSink)
+        public void add_ProjectBeforeAssignmentNew2(_EProjectApp2_ProjectBeforeAssignmentNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2538,7 +2538,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforeAssignmentNew2Delegate = eventSink;
+                oSink.m_ProjectBeforeAssignmentNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2551,7 +2551,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforeAssignmentNew2 registration. ProjectBeforeAssignmentNew
         /// handlers stay.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentNew2(_EProjectApp2_ProjectBeforeAssignmentNew2EventHandler eventSink)
+        public void remove_ProjectBeforeAssignmentNew2(_EProjectApp2_ProjectBeforeAssignmentNew2EventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2562,7 +2562,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentNew2Delegate != null) && (oSink.m_ProjectBeforeAssignmentNew2Delegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentNew2Delegate != null) && (oSink.m_ProjectBeforeAssignmentNew2Delegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2587,7 +2587,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds an ApplicationBeforeClose handler. It is separate from the per-project close
         /// events.
         /// </summary>
-        public void add_ApplicationBeforeClose(_EProjectApp2_ApplicationBeforeCloseEventHandler eventSink)
+        public void add_ApplicationBeforeClose(_EProjectApp2_ApplicationBeforeCloseEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2598,7 +2598,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ApplicationBeforeCloseDelegate = eventSink;
+                oSink.m_ApplicationBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2610,7 +2610,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one ApplicationBeforeClose registration. Project close handlers are not matched.
         /// </summary>
-        public void remove_ApplicationBeforeClose(_EProjectApp2_ApplicationBeforeCloseEventHandler eventSink)
+        public void remove_ApplicationBeforeClose(_EProjectApp2_ApplicationBeforeCloseEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2621,7 +2621,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ApplicationBeforeCloseDelegate != null) && (oSink.m_ApplicationBeforeCloseDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ApplicationBeforeCloseDelegate != null) && (oSink.m_ApplicationBeforeCloseDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2645,7 +2645,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds an OnUndoOrRedo handler through a new advised sink.
         /// </summary>
-        public void add_OnUndoOrRedo(_EProjectApp2_OnUndoOrRedoEventHandler eventSink)
+        public void add_OnUndoOrRedo(_EProjectApp2_OnUndoOrRedoEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2656,7 +2656,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_OnUndoOrRedoDelegate = eventSink;
+                oSink.m_OnUndoOrRedoDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2668,7 +2668,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one OnUndoOrRedo registration and unadvises its cookie.
         /// </summary>
-        public void remove_OnUndoOrRedo(_EProjectApp2_OnUndoOrRedoEventHandler eventSink)
+        public void remove_OnUndoOrRedo(_EProjectApp2_OnUndoOrRedoEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2679,7 +2679,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_OnUndoOrRedoDelegate != null) && (oSink.m_OnUndoOrRedoDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_OnUndoOrRedoDelegate != null) && (oSink.m_OnUndoOrRedoDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2703,7 +2703,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds an AfterCubeBuilt handler through a new advised sink.
         /// </summary>
-        public void add_AfterCubeBuilt(_EProjectApp2_AfterCubeBuiltEventHandler eventSink)
+        public void add_AfterCubeBuilt(_EProjectApp2_AfterCubeBuiltEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2714,7 +2714,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_AfterCubeBuiltDelegate = eventSink;
+                oSink.m_AfterCubeBuiltDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2726,7 +2726,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one AfterCubeBuilt registration. Nothing happens when nothing is registered.
         /// </summary>
-        public void remove_AfterCubeBuilt(_EProjectApp2_AfterCubeBuiltEventHandler eventSink)
+        public void remove_AfterCubeBuilt(_EProjectApp2_AfterCubeBuiltEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
 
@@ -2738,7 +2738,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_AfterCubeBuiltDelegate != null) && (oSink.m_AfterCubeBuiltDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_AfterCubeBuiltDelegate != null) && (oSink.m_AfterCubeBuiltDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2762,7 +2762,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a LoadWebPane handler, separate from LoadWebPage.
         /// </summary>
-        public void add_LoadWebPane(_EProjectApp2_LoadWebPaneEventHandler eventSink)
+        public void add_LoadWebPane(_EProjectApp2_LoadWebPaneEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2773,7 +2773,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_LoadWebPaneDelegate = eventSink;
+                oSink.m_LoadWebPaneDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2785,7 +2785,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one LoadWebPane registration. LoadWebPage sinks are not matched.
         /// </summary>
-        public void remove_LoadWebPane(_EProjectApp2_LoadWebPaneEventHandler eventSink)
+        public void remove_LoadWebPane(_EProjectApp2_LoadWebPaneEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2796,7 +2796,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_LoadWebPaneDelegate != null) && (oSink.m_LoadWebPaneDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_LoadWebPaneDelegate != null) && (oSink.m_LoadWebPaneDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2820,7 +2820,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a JobStart handler. JobCompleted needs its own registration.
         /// </summary>
-        public void add_JobStart(_EProjectApp2_JobStartEventHandler eventSink)
+        public void add_JobStart(_EProjectApp2_JobStartEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2831,7 +2831,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_JobStartDelegate = eventSink;
+                oSink.m_JobStartDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2843,7 +2843,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one JobStart registration. JobCompleted handlers stay advised.
         /// </summary>
-        public void remove_JobStart(_EProjectApp2_JobStartEventHandler eventSink)
+        public void remove_JobStart(_EProjectApp2_JobStartEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2854,7 +2854,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_JobStartDelegate != null) && (oSink.m_JobStartDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_JobStartDelegate != null) && (oSink.m_JobStartDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2878,7 +2878,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a JobCompleted handler through its own sink.
         /// </summary>
-        public void add_JobCompleted(_EProjectApp2_JobCompletedEventHandler eventSink)
+        public void add_JobCompleted(_EProjectApp2_JobCompletedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2889,7 +2889,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_JobCompletedDelegate = eventSink;
+                oSink.m_JobCompletedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2901,7 +2901,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one JobCompleted registration. JobStart handlers stay advised.
         /// </summary>
-        public void remove_JobCompleted(_EProjectApp2_JobCompletedEventHandler eventSink)
+        public void remove_JobCompleted(_EProjectApp2_JobCompletedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2912,7 +2912,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_JobCompletedDelegate != null) && (oSink.m_JobCompletedDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_JobCompletedDelegate != null) && (oSink.m_JobCompletedDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2936,7 +2936,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a SaveStartingToServer handler. SaveCompletedToServer is registered separately.
         /// </summary>
-        public void add_SaveStartingToServer(_EProjectApp2_SaveStartingToServerEventHandler eventSink)
+        public void add_SaveStartingToServer(_EProjectApp2_SaveStartingToServerEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2947,7 +2947,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_SaveStartingToServerDelegate = eventSink;
+                oSink.m_SaveStartingToServerDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -2959,7 +2959,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one SaveStartingToServer registration. SaveCompletedToServer handlers stay.
         /// </summary>
-        public void remove_SaveStartingToServer(_EProjectApp2_SaveStartingToServerEventHandler eventSink)
+        public void remove_SaveStartingToServer(_EProjectApp2_SaveStartingToServerEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2970,7 +2970,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SaveStartingToServerDelegate != null) && (oSink.m_SaveStartingToServerDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_SaveStartingToServerDelegate != null) && (oSink.m_SaveStartingToServerDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2994,7 +2994,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a SaveCompletedToServer handler through its own sink.
         /// </summary>
-        public void add_SaveCompletedToServer(_EProjectApp2_SaveCompletedToServerEventHandler eventSink)
+        public void add_SaveCompletedToServer(_EProjectApp2_SaveCompletedToServerEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3005,7 +3005,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_SaveCompletedToServerDelegate = eventSink;
+                oSink.m_SaveCompletedToServerDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3017,7 +3017,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one SaveCompletedToServer registration. SaveStartingToServer handlers stay.
         /// </summary>
-        public void remove_SaveCompletedToServer(_EProjectApp2_SaveCompletedToServerEventHandler eventSink)
+        public void remove_SaveCompletedToServer(_EProjectApp2_SaveCompletedToServerEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3028,7 +3028,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SaveCompletedToServerDelegate != null) && (oSink.m_SaveCompletedToServerDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_SaveCompletedToServerDelegate != null) && (oSink.m_SaveCompletedToServerDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3053,7 +3053,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a ProjectBeforePublish handler in a new advised sink.
         /// </summary>
-        public void add_ProjectBeforePublish(_EProjectApp2_ProjectBeforePublishEventHandler eventSink)
+        public void add_ProjectBeforePublish(_EProjectApp2_ProjectBeforePublishEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3064,7 +3064,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ProjectBeforePublishDelegate = eventSink;
+                oSink.m_ProjectBeforePublishDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3077,7 +3077,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ProjectBeforePublish registration, the first whose delegate equals the
         /// argument.
         /// </summary>
-        public void remove_ProjectBeforePublish(_EProjectApp2_ProjectBeforePublishEventHandler eventSink)
+        public void remove_ProjectBeforePublish(_EProjectApp2_ProjectBeforePublishEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3088,7 +3088,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePublishDelegate != null) && (oSink.m_ProjectBeforePublishDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ProjectBeforePublishDelegate != null) && (oSink.m_ProjectBeforePublishDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3112,7 +3112,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a PaneActivate handler, separate from WindowActivate.
         /// </summary>
-        public void add_PaneActivate(_EProjectApp2_PaneActivateEventHandler eventSink)
+        public void add_PaneActivate(_EProjectApp2_PaneActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3123,7 +3123,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_PaneActivateDelegate = eventSink;
+                oSink.m_PaneActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3135,7 +3135,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one PaneActivate registration. WindowActivate handlers are not matched.
         /// </summary>
-        public void remove_PaneActivate(_EProjectApp2_PaneActivateEventHandler eventSink)
+        public void remove_PaneActivate(_EProjectApp2_PaneActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3146,7 +3146,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_PaneActivateDelegate != null) && (oSink.m_PaneActivateDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_PaneActivateDelegate != null) && (oSink.m_PaneActivateDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3170,7 +3170,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds a SecondaryViewChange handler, separate from WindowViewChange.
         /// </summary>
-        public void add_SecondaryViewChange(_EProjectApp2_SecondaryViewChangeEventHandler eventSink)
+        public void add_SecondaryViewChange(_EProjectApp2_SecondaryViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3181,7 +3181,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_SecondaryViewChangeDelegate = eventSink;
+                oSink.m_SecondaryViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3193,7 +3193,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one SecondaryViewChange registration. WindowViewChange handlers are not matched.
         /// </summary>
-        public void remove_SecondaryViewChange(_EProjectApp2_SecondaryViewChangeEventHandler eventSink)
+        public void remove_SecondaryViewChange(_EProjectApp2_SecondaryViewChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3204,7 +3204,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SecondaryViewChangeDelegate != null) && (oSink.m_SecondaryViewChangeDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_SecondaryViewChangeDelegate != null) && (oSink.m_SecondaryViewChangeDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3228,7 +3228,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Adds an IsFunctionalitySupported handler through a new advised sink.
         /// </summary>
-        public void add_IsFunctionalitySupported(_EProjectApp2_IsFunctionalitySupportedEventHandler eventSink)
+        public void add_IsFunctionalitySupported(_EProjectApp2_IsFunctionalitySupportedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3239,7 +3239,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_IsFunctionalitySupportedDelegate = eventSink;
+                oSink.m_IsFunctionalitySupportedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3251,7 +3251,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Removes one IsFunctionalitySupported registration and closes only its connection.
         /// </summary>
-        public void remove_IsFunctionalitySupported(_EProjectApp2_IsFunctionalitySupportedEventHandler eventSink)
+        public void remove_IsFunctionalitySupported(_EProjectApp2_IsFunctionalitySupportedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3262,7 +3262,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_IsFunctionalitySupportedDelegate != null) && (oSink.m_IsFunctionalitySupportedDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_IsFunctionalitySupportedDelegate != null) && (oSink.m_IsFunctionalitySupportedDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3287,7 +3287,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Adds a ConnectionStatusChanged handler. Like every add, it connects first when no
         /// handler is registered.
         /// </summary>
-        public void add_ConnectionStatusChanged(_EProjectApp2_ConnectionStatusChangedEventHandler eventSink)
+        public void add_ConnectionStatusChanged(_EProjectApp2_ConnectionStatusChangedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3298,7 +3298,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(oSink, out cookie);
                 oSink.m_dwCookie = cookie;
-                oSink.m_ConnectionStatusChangedDelegate = eventSink;
+                oSink.m_ConnectionStatusChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -3311,7 +3311,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Removes one ConnectionStatusChanged registration. If it was the last sink of any event,
         /// the connection point is released and both fields return to null.
         /// </summary>
-        public void remove_ConnectionStatusChanged(_EProjectApp2_ConnectionStatusChangedEventHandler eventSink)
+        public void remove_ConnectionStatusChanged(_EProjectApp2_ConnectionStatusChangedEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -3322,7 +3322,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ConnectionStatusChangedDelegate != null) && (oSink.m_ConnectionStatusChangedDelegate.Equals(eventSink) == true))
+                        if ((oSink.m_ConnectionStatusChangedDelegate != null) && (oSink.m_ConnectionStatusChangedDelegate.Equals(handler) == true))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);

@@ -52,7 +52,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Each add creates its own sink helper and its own Advise cookie, so one handler added
         /// twice yields two independent subscriptions.
         /// </summary>
-        public void add_NewProject(_EProjectApp_NewProjectEventHandler h)
+        public void add_NewProject(_EProjectApp_NewProjectEventHandler handler)
         {
             // Every add and remove locks this instance, which serializes changes to the list and
             // to the connection point's lifetime.
@@ -74,7 +74,7 @@ namespace Microsoft.Office.Interop.MSProject
                 helper.m_dwCookie = cookie;
                 // Only this one delegate field is set. The remove method uses that field to find
                 // which helper belongs to which event.
-                helper.m_NewProjectDelegate = h;
+                helper.m_NewProjectDelegate = handler;
                 // Adding the helper after a successful Advise keeps the list equal to the set of
                 // active subscriptions.
                 m_aEventSinkHelpers.Add(helper);
@@ -82,10 +82,10 @@ namespace Microsoft.Office.Interop.MSProject
         }
 
         /// <summary>
-        /// Removes one subscription whose delegate equals h. Removing the final subscription also
-        /// releases the connection point.
+        /// Removes one subscription whose delegate equals handler. Removing the final subscription
+        /// also releases the connection point.
         /// </summary>
-        public void remove_NewProject(_EProjectApp_NewProjectEventHandler h)
+        public void remove_NewProject(_EProjectApp_NewProjectEventHandler handler)
         {
             lock (this)
             {
@@ -105,7 +105,7 @@ namespace Microsoft.Office.Interop.MSProject
                     // created for other events leave it null and are skipped, even though they
                     // share the same list.
                     if ((null != helper.m_NewProjectDelegate)
-                        && (helper.m_NewProjectDelegate.Equals(h)))
+                        && (helper.m_NewProjectDelegate.Equals(handler)))
                     {
                         // The helper leaves the list before its cookie is unadvised. If Unadvise
                         // throws, the helper is already gone and will not be matched again.
@@ -132,7 +132,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the task-delete delegate field.
         /// </summary>
-        public void add_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler h)
+        public void add_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -144,7 +144,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeTaskDeleteDelegate = h;
+                helper.m_ProjectBeforeTaskDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -152,7 +152,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the task-delete delegate.
         /// </summary>
-        public void remove_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler h)
+        public void remove_ProjectBeforeTaskDelete(_EProjectApp_ProjectBeforeTaskDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -163,7 +163,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeTaskDeleteDelegate)
-                        && (helper.m_ProjectBeforeTaskDeleteDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeTaskDeleteDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -179,7 +179,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the resource-delete delegate field.
         /// </summary>
-        public void add_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler h)
+        public void add_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -191,7 +191,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeResourceDeleteDelegate = h;
+                helper.m_ProjectBeforeResourceDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -199,7 +199,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the resource-delete delegate.
         /// </summary>
-        public void remove_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler h)
+        public void remove_ProjectBeforeResourceDelete(_EProjectApp_ProjectBeforeResourceDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -210,7 +210,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeResourceDeleteDelegate)
-                        && (helper.m_ProjectBeforeResourceDeleteDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeResourceDeleteDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -226,7 +226,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the assignment-delete delegate field.
         /// </summary>
-        public void add_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler h)
+        public void add_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -238,7 +238,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeAssignmentDeleteDelegate = h;
+                helper.m_ProjectBeforeAssignmentDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -246,7 +246,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the assignment-delete delegate.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler h)
+        public void remove_ProjectBeforeAssignmentDelete(_EProjectApp_ProjectBeforeAssignmentDeleteEventHandler handler)
         {
             lock (this)
             {
@@ -257,7 +257,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeAssignmentDeleteDelegate)
-                        && (helper.m_ProjectBeforeAssignmentDeleteDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeAssignmentDeleteDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -273,7 +273,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the task-change delegate field.
         /// </summary>
-        public void add_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler h)
+        public void add_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler handler)
         {
             lock (this)
             {
@@ -285,7 +285,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeTaskChangeDelegate = h;
+                helper.m_ProjectBeforeTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -293,7 +293,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the task-change delegate.
         /// </summary>
-        public void remove_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler h)
+        public void remove_ProjectBeforeTaskChange(_EProjectApp_ProjectBeforeTaskChangeEventHandler handler)
         {
             lock (this)
             {
@@ -304,7 +304,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeTaskChangeDelegate)
-                        && (helper.m_ProjectBeforeTaskChangeDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeTaskChangeDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -320,7 +320,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the resource-change delegate field.
         /// </summary>
-        public void add_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler h)
+        public void add_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler handler)
         {
             lock (this)
             {
@@ -332,7 +332,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeResourceChangeDelegate = h;
+                helper.m_ProjectBeforeResourceChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -340,7 +340,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the resource-change delegate.
         /// </summary>
-        public void remove_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler h)
+        public void remove_ProjectBeforeResourceChange(_EProjectApp_ProjectBeforeResourceChangeEventHandler handler)
         {
             lock (this)
             {
@@ -351,7 +351,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeResourceChangeDelegate)
-                        && (helper.m_ProjectBeforeResourceChangeDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeResourceChangeDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -367,7 +367,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the assignment-change delegate field.
         /// </summary>
-        public void add_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler h)
+        public void add_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler handler)
         {
             lock (this)
             {
@@ -379,7 +379,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeAssignmentChangeDelegate = h;
+                helper.m_ProjectBeforeAssignmentChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -387,7 +387,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the assignment-change delegate.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler h)
+        public void remove_ProjectBeforeAssignmentChange(_EProjectApp_ProjectBeforeAssignmentChangeEventHandler handler)
         {
             lock (this)
             {
@@ -398,7 +398,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeAssignmentChangeDelegate)
-                        && (helper.m_ProjectBeforeAssignmentChangeDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeAssignmentChangeDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -414,7 +414,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the task-new delegate field.
         /// </summary>
-        public void add_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler h)
+        public void add_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler handler)
         {
             lock (this)
             {
@@ -426,7 +426,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeTaskNewDelegate = h;
+                helper.m_ProjectBeforeTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -434,7 +434,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the task-new delegate.
         /// </summary>
-        public void remove_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler h)
+        public void remove_ProjectBeforeTaskNew(_EProjectApp_ProjectBeforeTaskNewEventHandler handler)
         {
             lock (this)
             {
@@ -445,7 +445,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeTaskNewDelegate)
-                        && (helper.m_ProjectBeforeTaskNewDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeTaskNewDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -461,7 +461,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the resource-new delegate field.
         /// </summary>
-        public void add_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler h)
+        public void add_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler handler)
         {
             lock (this)
             {
@@ -473,7 +473,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeResourceNewDelegate = h;
+                helper.m_ProjectBeforeResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -481,7 +481,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the resource-new delegate.
         /// </summary>
-        public void remove_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler h)
+        public void remove_ProjectBeforeResourceNew(_EProjectApp_ProjectBeforeResourceNewEventHandler handler)
         {
             lock (this)
             {
@@ -492,7 +492,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeResourceNewDelegate)
-                        && (helper.m_ProjectBeforeResourceNewDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeResourceNewDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -508,7 +508,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the assignment-new delegate field.
         /// </summary>
-        public void add_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler h)
+        public void add_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler handler)
         {
             lock (this)
             {
@@ -520,7 +520,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeAssignmentNewDelegate = h;
+                helper.m_ProjectBeforeAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -528,7 +528,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the assignment-new delegate.
         /// </summary>
-        public void remove_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler h)
+        public void remove_ProjectBeforeAssignmentNew(_EProjectApp_ProjectBeforeAssignmentNewEventHandler handler)
         {
             lock (this)
             {
@@ -539,7 +539,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeAssignmentNewDelegate)
-                        && (helper.m_ProjectBeforeAssignmentNewDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeAssignmentNewDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -555,7 +555,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the before-close delegate field.
         /// </summary>
-        public void add_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler h)
+        public void add_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler handler)
         {
             lock (this)
             {
@@ -567,7 +567,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeCloseDelegate = h;
+                helper.m_ProjectBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -575,7 +575,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the before-close delegate.
         /// </summary>
-        public void remove_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler h)
+        public void remove_ProjectBeforeClose(_EProjectApp_ProjectBeforeCloseEventHandler handler)
         {
             lock (this)
             {
@@ -586,7 +586,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeCloseDelegate)
-                        && (helper.m_ProjectBeforeCloseDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeCloseDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -602,7 +602,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the before-print delegate field.
         /// </summary>
-        public void add_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler h)
+        public void add_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler handler)
         {
             lock (this)
             {
@@ -614,7 +614,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforePrintDelegate = h;
+                helper.m_ProjectBeforePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -622,7 +622,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the before-print delegate.
         /// </summary>
-        public void remove_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler h)
+        public void remove_ProjectBeforePrint(_EProjectApp_ProjectBeforePrintEventHandler handler)
         {
             lock (this)
             {
@@ -633,7 +633,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforePrintDelegate)
-                        && (helper.m_ProjectBeforePrintDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforePrintDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -649,7 +649,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the before-save delegate field.
         /// </summary>
-        public void add_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler h)
+        public void add_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler handler)
         {
             lock (this)
             {
@@ -661,7 +661,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectBeforeSaveDelegate = h;
+                helper.m_ProjectBeforeSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -669,7 +669,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the before-save delegate.
         /// </summary>
-        public void remove_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler h)
+        public void remove_ProjectBeforeSave(_EProjectApp_ProjectBeforeSaveEventHandler handler)
         {
             lock (this)
             {
@@ -680,7 +680,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectBeforeSaveDelegate)
-                        && (helper.m_ProjectBeforeSaveDelegate.Equals(h)))
+                        && (helper.m_ProjectBeforeSaveDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
@@ -696,7 +696,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject add, with the calculate delegate field.
         /// </summary>
-        public void add_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler h)
+        public void add_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler handler)
         {
             lock (this)
             {
@@ -708,7 +708,7 @@ namespace Microsoft.Office.Interop.MSProject
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ProjectCalculateDelegate = h;
+                helper.m_ProjectCalculateDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -716,7 +716,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// <summary>
         /// Same pattern as the NewProject remove, matched on the calculate delegate.
         /// </summary>
-        public void remove_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler h)
+        public void remove_ProjectCalculate(_EProjectApp_ProjectCalculateEventHandler handler)
         {
             lock (this)
             {
@@ -727,7 +727,7 @@ namespace Microsoft.Office.Interop.MSProject
                     _EProjectApp_SinkHelper helper =
                     (_EProjectApp_SinkHelper)m_aEventSinkHelpers[i];
                     if ((null != helper.m_ProjectCalculateDelegate)
-                        && (helper.m_ProjectCalculateDelegate.Equals(h)))
+                        && (helper.m_ProjectCalculateDelegate.Equals(handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i); m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count > 1) break;
