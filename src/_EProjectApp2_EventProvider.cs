@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace Microsoft.Office.Interop.MSProject
 {
-    internal sealed partial class _EProjectApp2_EventProvider : Microsoft.Office.Interop.MSProject._EProjectApp2_Event, System.IDisposable
+    internal sealed partial class _EProjectApp2_EventProvider : _EProjectApp2_Event, IDisposable
     {
         /// <summary>
         /// The container comes from the wrapper object given to the constructor and is kept for the
@@ -33,19 +33,17 @@ namespace Microsoft.Office.Interop.MSProject
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pConnectionPoint = null;
             // These sixteen bytes are the identifier the container is queried with and must stay
             // exactly as written. Guid(byte[]) reads the first three fields little-endian, so the
             // byte order here differs from the usual textual form of the same identifier.
-            Guid tmp_guid = new Guid(new byte[] 
+            Guid iid = new Guid(new byte[] 
                 {
                     0xc4, 0xd7, 0x66, 0x50, 0xd7, 0x1e, 0xc4, 0x48, 0xac, 0xe7, 0x29, 0x9e, 0x10, 0x9d, 0x36, 0x8c
                 });
             // The interop signature returns void, so a failing HRESULT surfaces as an exception.
             // The exception then leaves both fields null and propagates out of the calling add
             // method, and the next add tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             // The list is always a new one. After the last remove the old list was dropped
             // together with the released connection point, so no cookie from an earlier connection
             // is carried over.

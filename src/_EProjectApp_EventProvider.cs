@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
-using Microsoft.Office.Interop.MSProject;
 
 namespace Microsoft.Office.Interop.MSProject
 {
@@ -31,7 +30,6 @@ namespace Microsoft.Office.Interop.MSProject
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
             // This is the interface ID of the event interface whose connection point is requested
             // from the container.
             Guid iid = new
@@ -40,8 +38,7 @@ namespace Microsoft.Office.Interop.MSProject
             // FindConnectionPoint returns the connection point for that interface ID. All handlers
             // of every event share this one connection point.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid,
-                out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+                out m_ConnectionPoint);
 
             // The list is created here and only here. Every add therefore calls Init before it
             // touches the list.

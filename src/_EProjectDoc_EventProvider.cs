@@ -187,13 +187,11 @@ namespace Microsoft.Office.Interop.MSProject
 		/// </summary>                
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-			System.Guid eventsGuid = new System.Guid(new byte[] { (byte)0xc0, (byte)0xd3, (byte)0x1d, (byte)0xf8, (byte)0x89, (byte)0x50, (byte)0xcf, (byte)0x11, (byte)0xa4, (byte)0x9d, (byte)0x0, (byte)0xaa, (byte)0x0, (byte)0x57, (byte)0x4c, (byte)0x74 });
+			System.Guid eventsGuid = new System.Guid(new byte[] { 0xc0, 0xd3, 0x1d, 0xf8, 0x89, 0x50, 0xcf, 0x11, 0xa4, 0x9d, 0x0, 0xaa, 0x0, 0x57, 0x4c, 0x74 });
 			// FindConnectionPoint looks up the source's connection point for the outgoing
 			// interface that this GUID names. A single connection point is shared by every event
 			// type, and each helper is advised on it separately.
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmpConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			// The list starts empty on each Init, because after a full teardown no helper is
 			// advised any more.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
