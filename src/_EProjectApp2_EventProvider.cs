@@ -116,7 +116,7 @@ namespace Microsoft.Office.Interop.MSProject
                         // so the null check passes over sinks of other events. Delegate.Equals
                         // compares target and method, so a delegate newly created from the same
                         // instance method matches the stored one.
-                        if ((oSink.m_NewProjectDelegate != null) && (oSink.m_NewProjectDelegate.Equals(handler) == true))
+                        if ((oSink.m_NewProjectDelegate != null) && (oSink.m_NewProjectDelegate.Equals(handler)))
                         {
                             // Only the first match goes. A handler added twice stays registered
                             // once more and needs a second remove.
@@ -190,7 +190,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskDeleteDelegate != null) && (oSink.m_ProjectBeforeTaskDeleteDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskDeleteDelegate != null) && (oSink.m_ProjectBeforeTaskDeleteDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -250,7 +250,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceDeleteDelegate != null) && (oSink.m_ProjectBeforeResourceDeleteDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceDeleteDelegate != null) && (oSink.m_ProjectBeforeResourceDeleteDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -310,7 +310,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentDeleteDelegate != null) && (oSink.m_ProjectBeforeAssignmentDeleteDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentDeleteDelegate != null) && (oSink.m_ProjectBeforeAssignmentDeleteDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -370,7 +370,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskChangeDelegate != null) && (oSink.m_ProjectBeforeTaskChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskChangeDelegate != null) && (oSink.m_ProjectBeforeTaskChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -430,7 +430,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceChangeDelegate != null) && (oSink.m_ProjectBeforeResourceChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceChangeDelegate != null) && (oSink.m_ProjectBeforeResourceChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -490,7 +490,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentChangeDelegate != null) && (oSink.m_ProjectBeforeAssignmentChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentChangeDelegate != null) && (oSink.m_ProjectBeforeAssignmentChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -549,7 +549,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskNewDelegate != null) && (oSink.m_ProjectBeforeTaskNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskNewDelegate != null) && (oSink.m_ProjectBeforeTaskNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -609,7 +609,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceNewDelegate != null) && (oSink.m_ProjectBeforeResourceNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceNewDelegate != null) && (oSink.m_ProjectBeforeResourceNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -668,7 +668,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentNewDelegate != null) && (oSink.m_ProjectBeforeAssignmentNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentNewDelegate != null) && (oSink.m_ProjectBeforeAssignmentNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -728,7 +728,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeCloseDelegate != null) && (oSink.m_ProjectBeforeCloseDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeCloseDelegate != null) && (oSink.m_ProjectBeforeCloseDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -788,7 +788,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePrintDelegate != null) && (oSink.m_ProjectBeforePrintDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforePrintDelegate != null) && (oSink.m_ProjectBeforePrintDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -848,7 +848,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSaveDelegate != null) && (oSink.m_ProjectBeforeSaveDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeSaveDelegate != null) && (oSink.m_ProjectBeforeSaveDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -907,7 +907,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectCalculateDelegate != null) && (oSink.m_ProjectCalculateDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectCalculateDelegate != null) && (oSink.m_ProjectCalculateDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -966,7 +966,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowGoalAreaChangeDelegate != null) && (oSink.m_WindowGoalAreaChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowGoalAreaChangeDelegate != null) && (oSink.m_WindowGoalAreaChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1025,7 +1025,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSelectionChangeDelegate != null) && (oSink.m_WindowSelectionChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowSelectionChangeDelegate != null) && (oSink.m_WindowSelectionChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1084,7 +1084,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowBeforeViewChangeDelegate != null) && (oSink.m_WindowBeforeViewChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowBeforeViewChangeDelegate != null) && (oSink.m_WindowBeforeViewChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1143,7 +1143,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowViewChangeDelegate != null) && (oSink.m_WindowViewChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowViewChangeDelegate != null) && (oSink.m_WindowViewChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1202,7 +1202,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowActivateDelegate != null) && (oSink.m_WindowActivateDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowActivateDelegate != null) && (oSink.m_WindowActivateDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1261,7 +1261,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowDeactivateDelegate != null) && (oSink.m_WindowDeactivateDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowDeactivateDelegate != null) && (oSink.m_WindowDeactivateDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1320,7 +1320,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSidepaneDisplayChangeDelegate != null) && (oSink.m_WindowSidepaneDisplayChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowSidepaneDisplayChangeDelegate != null) && (oSink.m_WindowSidepaneDisplayChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1379,7 +1379,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WindowSidepaneTaskChangeDelegate != null) && (oSink.m_WindowSidepaneTaskChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WindowSidepaneTaskChangeDelegate != null) && (oSink.m_WindowSidepaneTaskChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1438,7 +1438,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_WorkpaneDisplayChangeDelegate != null) && (oSink.m_WorkpaneDisplayChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_WorkpaneDisplayChangeDelegate != null) && (oSink.m_WorkpaneDisplayChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1497,7 +1497,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_LoadWebPageDelegate != null) && (oSink.m_LoadWebPageDelegate.Equals(handler) == true))
+                        if ((oSink.m_LoadWebPageDelegate != null) && (oSink.m_LoadWebPageDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1556,7 +1556,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectAfterSaveDelegate != null) && (oSink.m_ProjectAfterSaveDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectAfterSaveDelegate != null) && (oSink.m_ProjectAfterSaveDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1616,7 +1616,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectTaskNewDelegate != null) && (oSink.m_ProjectTaskNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectTaskNewDelegate != null) && (oSink.m_ProjectTaskNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1675,7 +1675,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectResourceNewDelegate != null) && (oSink.m_ProjectResourceNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectResourceNewDelegate != null) && (oSink.m_ProjectResourceNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1734,7 +1734,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectAssignmentNewDelegate != null) && (oSink.m_ProjectAssignmentNewDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectAssignmentNewDelegate != null) && (oSink.m_ProjectAssignmentNewDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1792,7 +1792,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSaveBaselineDelegate != null) && (oSink.m_ProjectBeforeSaveBaselineDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeSaveBaselineDelegate != null) && (oSink.m_ProjectBeforeSaveBaselineDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1850,7 +1850,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeClearBaselineDelegate != null) && (oSink.m_ProjectBeforeClearBaselineDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeClearBaselineDelegate != null) && (oSink.m_ProjectBeforeClearBaselineDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1910,7 +1910,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeClose2Delegate != null) && (oSink.m_ProjectBeforeClose2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeClose2Delegate != null) && (oSink.m_ProjectBeforeClose2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1969,7 +1969,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePrint2Delegate != null) && (oSink.m_ProjectBeforePrint2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforePrint2Delegate != null) && (oSink.m_ProjectBeforePrint2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2028,7 +2028,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeSave2Delegate != null) && (oSink.m_ProjectBeforeSave2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeSave2Delegate != null) && (oSink.m_ProjectBeforeSave2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2088,7 +2088,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskDelete2Delegate != null) && (oSink.m_ProjectBeforeTaskDelete2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskDelete2Delegate != null) && (oSink.m_ProjectBeforeTaskDelete2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2147,7 +2147,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceDelete2Delegate != null) && (oSink.m_ProjectBeforeResourceDelete2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceDelete2Delegate != null) && (oSink.m_ProjectBeforeResourceDelete2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2206,7 +2206,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentDelete2Delegate != null) && (oSink.m_ProjectBeforeAssignmentDelete2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentDelete2Delegate != null) && (oSink.m_ProjectBeforeAssignmentDelete2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2265,7 +2265,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskChange2Delegate != null) && (oSink.m_ProjectBeforeTaskChange2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskChange2Delegate != null) && (oSink.m_ProjectBeforeTaskChange2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2324,7 +2324,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceChange2Delegate != null) && (oSink.m_ProjectBeforeResourceChange2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceChange2Delegate != null) && (oSink.m_ProjectBeforeResourceChange2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2383,7 +2383,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentChange2Delegate != null) && (oSink.m_ProjectBeforeAssignmentChange2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentChange2Delegate != null) && (oSink.m_ProjectBeforeAssignmentChange2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2442,7 +2442,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeTaskNew2Delegate != null) && (oSink.m_ProjectBeforeTaskNew2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeTaskNew2Delegate != null) && (oSink.m_ProjectBeforeTaskNew2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2501,7 +2501,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeResourceNew2Delegate != null) && (oSink.m_ProjectBeforeResourceNew2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeResourceNew2Delegate != null) && (oSink.m_ProjectBeforeResourceNew2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2560,7 +2560,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforeAssignmentNew2Delegate != null) && (oSink.m_ProjectBeforeAssignmentNew2Delegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforeAssignmentNew2Delegate != null) && (oSink.m_ProjectBeforeAssignmentNew2Delegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2619,7 +2619,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ApplicationBeforeCloseDelegate != null) && (oSink.m_ApplicationBeforeCloseDelegate.Equals(handler) == true))
+                        if ((oSink.m_ApplicationBeforeCloseDelegate != null) && (oSink.m_ApplicationBeforeCloseDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2677,7 +2677,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_OnUndoOrRedoDelegate != null) && (oSink.m_OnUndoOrRedoDelegate.Equals(handler) == true))
+                        if ((oSink.m_OnUndoOrRedoDelegate != null) && (oSink.m_OnUndoOrRedoDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2736,7 +2736,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_AfterCubeBuiltDelegate != null) && (oSink.m_AfterCubeBuiltDelegate.Equals(handler) == true))
+                        if ((oSink.m_AfterCubeBuiltDelegate != null) && (oSink.m_AfterCubeBuiltDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2794,7 +2794,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_LoadWebPaneDelegate != null) && (oSink.m_LoadWebPaneDelegate.Equals(handler) == true))
+                        if ((oSink.m_LoadWebPaneDelegate != null) && (oSink.m_LoadWebPaneDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2852,7 +2852,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_JobStartDelegate != null) && (oSink.m_JobStartDelegate.Equals(handler) == true))
+                        if ((oSink.m_JobStartDelegate != null) && (oSink.m_JobStartDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2910,7 +2910,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_JobCompletedDelegate != null) && (oSink.m_JobCompletedDelegate.Equals(handler) == true))
+                        if ((oSink.m_JobCompletedDelegate != null) && (oSink.m_JobCompletedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -2968,7 +2968,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SaveStartingToServerDelegate != null) && (oSink.m_SaveStartingToServerDelegate.Equals(handler) == true))
+                        if ((oSink.m_SaveStartingToServerDelegate != null) && (oSink.m_SaveStartingToServerDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3026,7 +3026,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SaveCompletedToServerDelegate != null) && (oSink.m_SaveCompletedToServerDelegate.Equals(handler) == true))
+                        if ((oSink.m_SaveCompletedToServerDelegate != null) && (oSink.m_SaveCompletedToServerDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3086,7 +3086,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ProjectBeforePublishDelegate != null) && (oSink.m_ProjectBeforePublishDelegate.Equals(handler) == true))
+                        if ((oSink.m_ProjectBeforePublishDelegate != null) && (oSink.m_ProjectBeforePublishDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3144,7 +3144,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_PaneActivateDelegate != null) && (oSink.m_PaneActivateDelegate.Equals(handler) == true))
+                        if ((oSink.m_PaneActivateDelegate != null) && (oSink.m_PaneActivateDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3202,7 +3202,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_SecondaryViewChangeDelegate != null) && (oSink.m_SecondaryViewChangeDelegate.Equals(handler) == true))
+                        if ((oSink.m_SecondaryViewChangeDelegate != null) && (oSink.m_SecondaryViewChangeDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3260,7 +3260,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_IsFunctionalitySupportedDelegate != null) && (oSink.m_IsFunctionalitySupportedDelegate.Equals(handler) == true))
+                        if ((oSink.m_IsFunctionalitySupportedDelegate != null) && (oSink.m_IsFunctionalitySupportedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -3320,7 +3320,7 @@ namespace Microsoft.Office.Interop.MSProject
                     for (int i = 0; i < nCount; i++)
                     {
                         _EProjectApp2_SinkHelper oSink = (_EProjectApp2_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((oSink.m_ConnectionStatusChangedDelegate != null) && (oSink.m_ConnectionStatusChangedDelegate.Equals(handler) == true))
+                        if ((oSink.m_ConnectionStatusChangedDelegate != null) && (oSink.m_ConnectionStatusChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(oSink.m_dwCookie);

@@ -252,7 +252,7 @@ namespace Microsoft.Office.Interop.MSProject
 						// it was created for. The null test skips helpers registered for other
 						// events. Delegate Equals matches on target and method, so an equal but
 						// separately created delegate also matches.
-						if (null != helper.m_OpenDelegate && true == helper.m_OpenDelegate.Equals(handler))
+						if (null != helper.m_OpenDelegate && helper.m_OpenDelegate.Equals(handler))
 						{
 							// The index is used right after the match, and the loop breaks on
 							// every path, so the shrinking list is never read at a stale index.
@@ -325,7 +325,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_BeforeCloseDelegate && true == helper.m_BeforeCloseDelegate.Equals(handler))
+						if (null != helper.m_BeforeCloseDelegate && helper.m_BeforeCloseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -386,7 +386,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_BeforeSaveDelegate && true == helper.m_BeforeSaveDelegate.Equals(handler))
+						if (null != helper.m_BeforeSaveDelegate && helper.m_BeforeSaveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -447,7 +447,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_BeforePrintDelegate && true == helper.m_BeforePrintDelegate.Equals(handler))
+						if (null != helper.m_BeforePrintDelegate && helper.m_BeforePrintDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -508,7 +508,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_CalculateDelegate && true == helper.m_CalculateDelegate.Equals(handler))
+						if (null != helper.m_CalculateDelegate && helper.m_CalculateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -569,7 +569,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_ChangeDelegate && true == helper.m_ChangeDelegate.Equals(handler))
+						if (null != helper.m_ChangeDelegate && helper.m_ChangeDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -630,7 +630,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_ActivateDelegate && true == helper.m_ActivateDelegate.Equals(handler))
+						if (null != helper.m_ActivateDelegate && helper.m_ActivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -691,7 +691,7 @@ namespace Microsoft.Office.Interop.MSProject
 					{
 						_EProjectDoc_SinkHelper helper =
 						  (_EProjectDoc_SinkHelper)m_aEventSinkHelpers[i];
-						if (null != helper.m_DeactivateDelegate && true == helper.m_DeactivateDelegate.Equals(handler))
+						if (null != helper.m_DeactivateDelegate && helper.m_DeactivateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
