@@ -70,14 +70,12 @@ namespace Microsoft.Office.Interop.MSProject
                 // Handlers never share a sink, even for the same event. Three handlers mean three
                 // sinks, three cookies and three calls from the application for each event.
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, the sink gets no delegate and is not listed, so there is
                 // nothing to undo. The connection point found by Init stays in place for the next
                 // add.
-                m_ConnectionPoint.Advise(oSink, out cookie);
                 // Unadvise accepts only this cookie, so it is stored on the sink it belongs to.
                 // Remove reads it back from there.
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_NewProjectDelegate = handler;
                 // Remove searches this list and nothing else. A sink that was advised but not
                 // listed could never be unadvised.
@@ -162,9 +160,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -223,9 +219,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -283,9 +277,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -343,9 +335,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -403,9 +393,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -463,9 +451,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -522,9 +508,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -582,9 +566,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -641,9 +623,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -701,9 +681,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -761,9 +739,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -821,9 +797,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -880,9 +854,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectCalculateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -939,9 +911,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowGoalAreaChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -999,9 +969,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowSelectionChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1058,9 +1026,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowBeforeViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1116,9 +1082,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1175,9 +1139,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1234,9 +1196,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowDeactivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1293,9 +1253,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowSidepaneDisplayChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1352,9 +1310,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WindowSidepaneTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1412,9 +1368,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_WorkpaneDisplayChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1471,9 +1425,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_LoadWebPageDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1530,9 +1482,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectAfterSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1589,9 +1539,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1648,9 +1596,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1707,9 +1653,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1766,9 +1710,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeSaveBaselineDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1824,9 +1766,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeClearBaselineDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1883,9 +1823,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeClose2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -1942,9 +1880,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforePrint2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2001,9 +1937,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeSave2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2061,9 +1995,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2120,9 +2052,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2179,9 +2109,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentDelete2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2238,9 +2166,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2297,9 +2223,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2356,9 +2280,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentChange2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2415,9 +2337,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeTaskNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2474,9 +2394,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeResourceNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2533,9 +2451,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforeAssignmentNew2Delegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2593,9 +2509,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ApplicationBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2651,9 +2565,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_OnUndoOrRedoDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2709,9 +2621,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_AfterCubeBuiltDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2768,9 +2678,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_LoadWebPaneDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2826,9 +2734,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_JobStartDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2884,9 +2790,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_JobCompletedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -2942,9 +2846,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_SaveStartingToServerDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3000,9 +2902,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_SaveCompletedToServerDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3059,9 +2959,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ProjectBeforePublishDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3118,9 +3016,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_PaneActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3176,9 +3072,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_SecondaryViewChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3234,9 +3128,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_IsFunctionalitySupportedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }
@@ -3293,9 +3185,7 @@ namespace Microsoft.Office.Interop.MSProject
                 if (m_ConnectionPoint == null)
                     Init();
                 _EProjectApp2_SinkHelper oSink = new _EProjectApp2_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSink, out oSink.m_dwCookie);
                 oSink.m_ConnectionStatusChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(oSink);
             }

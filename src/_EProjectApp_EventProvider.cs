@@ -62,13 +62,11 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
                 // Advise registers the helper with the application and returns the cookie that
                 // Unadvise needs later. If Advise throws, nothing has been added to the list.
-                m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is stored on the helper because the remove method has only the helper
                 // to give back to Unadvise.
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // Only this one delegate field is set. The remove method uses that field to find
                 // which helper belongs to which event.
                 helper.m_NewProjectDelegate = handler;
@@ -138,9 +136,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeTaskDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -185,9 +181,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeResourceDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -232,9 +226,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeAssignmentDeleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -279,9 +271,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeTaskChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -326,9 +316,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeResourceChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -373,9 +361,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeAssignmentChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -420,9 +406,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeTaskNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -467,9 +451,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeResourceNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -514,9 +496,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeAssignmentNewDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -561,9 +541,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeCloseDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -608,9 +586,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -655,9 +631,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectBeforeSaveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -702,9 +676,7 @@ namespace Microsoft.Office.Interop.MSProject
 
                 _EProjectApp_SinkHelper helper = new
                     _EProjectApp_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProjectCalculateDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }

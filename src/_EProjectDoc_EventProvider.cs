@@ -219,12 +219,10 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
 				// The cookie is the only key that Unadvise accepts later, so it is stored on the
 				// helper that it belongs to.
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_OpenDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -298,10 +296,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_BeforeCloseDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -359,10 +355,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_BeforeSaveDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -420,10 +414,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_BeforePrintDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -481,10 +473,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_CalculateDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -542,10 +532,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_ChangeDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -603,10 +591,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_ActivateDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
@@ -664,10 +650,8 @@ namespace Microsoft.Office.Interop.MSProject
 				// receive the event invocations, and the sink helper will act as the sink COM
 				// object that can be connected to the connectable object.  
 				_EProjectDoc_SinkHelper helper = new _EProjectDoc_SinkHelper();
-				int cookie = 0;
 				// Connect the source and the sink.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_DeactivateDelegate = handler;
 				// Hang on to these so that we can unwire the connection when we're
 				// finished handling events.
