@@ -9,9 +9,9 @@ namespace Microsoft.Office.Interop.MSProject {
 	/// match the type library. Member order here does not set any vtable layout.
 	/// </summary>
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("00020B00-0000-0000-C000-000000000046")]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface _IProjectDoc
 	{
 		/// <summary>
@@ -195,11 +195,11 @@ namespace Microsoft.Office.Interop.MSProject {
 		int ResourceCount();
 
 		/// <summary>
-		/// TypeLibFunc 64 marks this member hidden in the type library. It stays callable, but
+		/// TypeLibFunc FHidden marks this member hidden in the type library. It stays callable, but
 		/// object browsers do not list it.
 		/// </summary>
 		[DispId(6127)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void RSVDragSimulator([In][MarshalAs(UnmanagedType.Struct)] object AssignmentToDrag, [Optional][MarshalAs(UnmanagedType.Struct)] object DestinationResource, [Optional][MarshalAs(UnmanagedType.Struct)] object DestinationTime);
 
